@@ -47,10 +47,10 @@ namespace StorageDevices
                     try
                     {
                         // A missing serial number or a lookup error shows "Unknown" instead.
-                        if (mo["VolumeSerialNumber"] == null)
+                        if (mo["SerialNumber"] == null)
                             LabelHDSerialVal.Text = "Unknown";
                         else
-                            LabelHDSerialVal.Text = mo["VolumeSerialNumber"].ToString();
+                            LabelHDSerialVal.Text = mo["SerialNumber"].ToString();
                     }
                     catch { LabelHDSerialVal.Text = "Unknown"; }
 

@@ -36,6 +36,11 @@ namespace StorageDevices.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        private string Text(string label)
+        {
+            return Find<Label>(label).Text;
+        }
+
         public void Dispose()
         {
             form?.Dispose();
@@ -49,6 +54,55 @@ namespace StorageDevices.Tests
 
             Assert.Equal(new object[] { "Samsung SSD 860", "WDC WD10EZEX" },
                 Find<ComboBox>("ComboBoxHD").Items.Cast<object>().ToArray());
+        }
+
+        [Fact]
+        public void ChoosingADriveFillsEveryLabelFromIt()
+        {
+            Show(Drive1 + Drive2);
+            ComboBox drives = Find<ComboBox>("ComboBoxHD");
+
+            drives.SelectedIndex = 0;
+            Assert.Equal(
+                new[] { "Fixed hard disk media", "Samsung SSD 860", "S3Z1NB0K", "IDE", "500107862016 bytes (465.76 GB)",
+                    "3", "2882343476", "RVT01B6Q", "60801", "255", "976768065", "15504255" },
+                new[] { Text("LabelHDTypeVal"), Text("LabelHDModelVal"), Text("LabelHDSerialVal"), Text("LabelHDIFCVal"),
+                    Text("LabelHDCapacityVal"), Text("LabelHDPartitionsVal"), Text("LabelHDSignatureVal"),
+                    Text("LabelHDFirmwVal"), Text("LabelHDCylVal"), Text("LabelHDHeadsVal"), Text("LabelHDSectorsVal"),
+                    Text("LabelHDTracksVal") });
+
+            drives.SelectedIndex = 1;
+            Assert.Equal("WDC WD10EZEX", Text("LabelHDModelVal"));
+            Assert.Equal("WD-WCC6Y0KJ", Text("LabelHDSerialVal"));
+            Assert.Equal("1000202273280 bytes (931.51 GB)", Text("LabelHDCapacityVal"));
+            Assert.Equal("16", Text("LabelHDHeadsVal"));
+        }
+
+        [Fact]
+        public void ChoosingADriveFindsAnEscapedModelAndShowsUnknownForMissingValues()
+        {
+            Show(Drive1.Replace("SerialNumber=S3Z1NB0K\n", "").Replace("FirmwareRevision=RVT01B6Q\n", "") +
+                Drive2.Replace("WDC WD10EZEX", @"WDC \ O'Neil"));
+            ComboBox drives = Find<ComboBox>("ComboBoxHD");
+
+            drives.SelectedIndex = 1;
+            Assert.Equal(@"WDC \ O'Neil", Text("LabelHDModelVal"));
+            Assert.Equal("WD-WCC6Y0KJ", Text("LabelHDSerialVal"));
+
+            drives.SelectedIndex = 0;
+            Assert.Equal("Samsung SSD 860", Text("LabelHDModelVal"));
+            Assert.Equal("Unknown", Text("LabelHDSerialVal"));
+            Assert.Equal("Unknown", Text("LabelHDFirmwVal"));
+        }
+
+        [Fact]
+        public void CloseDisposesTheFormWhichEndsTheProgram()
+        {
+            Show(Drive1);
+
+            Find<Button>("ButtonClose").PerformClick();
+
+            Assert.True(form.IsDisposed);
         }
     }
 }
