@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using StorageDevices;
 using Xunit;
 
 namespace StorageDevices.Tests
