@@ -13,8 +13,9 @@ namespace StorageDevices
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            ManagementObjectSearcher moSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_DiskDrive");
-            using (ManagementObjectCollection.ManagementObjectEnumerator moEnumerator = moSearcher.Get().GetEnumerator())
+            using (ManagementObjectSearcher moSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_DiskDrive"))
+            using (ManagementObjectCollection moCollection = moSearcher.Get())
+            using (ManagementObjectCollection.ManagementObjectEnumerator moEnumerator = moCollection.GetEnumerator())
             {
                 while (moEnumerator.MoveNext())
                 {
@@ -31,9 +32,10 @@ namespace StorageDevices
             // Backslashes are doubled before quotes are escaped so the added escape characters
             // aren't doubled again. The model is placed inside a quoted WQL string literal.
             string model = Convert.ToString(ComboBoxHD.SelectedItem).Replace("\\", "\\\\").Replace("'", "\\'");
-            ManagementObjectSearcher moSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_DiskDrive WHERE Model = '" +
-                  model + "'");
-            using (ManagementObjectCollection.ManagementObjectEnumerator moEnumerator = moSearcher.Get().GetEnumerator())
+            using (ManagementObjectSearcher moSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_DiskDrive WHERE Model = '" +
+                  model + "'"))
+            using (ManagementObjectCollection moCollection = moSearcher.Get())
+            using (ManagementObjectCollection.ManagementObjectEnumerator moEnumerator = moCollection.GetEnumerator())
             {
                 // Every drive with this model matches, so the labels end up showing the last one
                 // returned.
@@ -58,11 +60,11 @@ namespace StorageDevices
 
                     // Size is divided by 1024³ and rounded to two places. For example,
                     // 500107862016 bytes gives 465.76 GB.
-                    LabelHDCapacityVal.Text = mo["Size"].ToString() + " bytes (" +
+                    LabelHDCapacityVal.Text = Convert.ToString(mo["Size"]) + " bytes (" +
                         Math.Round((Convert.ToDouble(mo["Size"]) / 1024 / 1024 / 1024), 2) + " GB)";
 
                     LabelHDPartitionsVal.Text = mo["Partitions"].ToString();
-                    LabelHDSignatureVal.Text = mo["Signature"].ToString();
+                    LabelHDSignatureVal.Text = Convert.ToString(mo["Signature"]);
 
                     try
                     {
@@ -74,10 +76,11 @@ namespace StorageDevices
                     }
                     catch { LabelHDFirmwVal.Text = "Unknown"; }
 
-                    LabelHDCylVal.Text = mo["TotalCylinders"].ToString();
-                    LabelHDSectorsVal.Text = mo["TotalSectors"].ToString();
-                    LabelHDHeadsVal.Text = mo["TotalHeads"].ToString();
-                    LabelHDTracksVal.Text = mo["TotalTracks"].ToString();
+                    LabelHDCylVal.Text = Convert.ToString(mo["TotalCylinders"]);
+                    LabelHDSectorsVal.Text = Convert.ToString(mo["TotalSectors"]);
+                    LabelHDHeadsVal.Text = Convert.ToString(mo["TotalHeads"]);
+                    LabelHDTracksVal.Text = Convert.ToString(mo["TotalTracks"]);
+                    mo.Dispose();
                 }
             }
         }

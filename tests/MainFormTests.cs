@@ -80,7 +80,8 @@ namespace StorageDevices.Tests
         [Fact]
         public void ChoosingADriveFindsAnEscapedModelAndShowsUnknownForMissingValues()
         {
-            Show(Drive1.Replace("SerialNumber=S3Z1NB0K\n", "").Replace("FirmwareRevision=RVT01B6Q\n", "") +
+            // The card reader has no media: no serial, firmware, signature, size or geometry.
+            Show("[Win32_DiskDrive]\nModel=Card Reader\nMediaType=Removable Media\nInterfaceType=USB\nPartitions=0\n" +
                 Drive2.Replace("WDC WD10EZEX", @"WDC \ O'Neil"));
             ComboBox drives = Find<ComboBox>("ComboBoxHD");
 
@@ -89,9 +90,11 @@ namespace StorageDevices.Tests
             Assert.Equal("WD-WCC6Y0KJ", Text("LabelHDSerialVal"));
 
             drives.SelectedIndex = 0;
-            Assert.Equal("Samsung SSD 860", Text("LabelHDModelVal"));
+            Assert.Equal("Card Reader", Text("LabelHDModelVal"));
             Assert.Equal("Unknown", Text("LabelHDSerialVal"));
             Assert.Equal("Unknown", Text("LabelHDFirmwVal"));
+            Assert.Equal("", Text("LabelHDSignatureVal"));
+            Assert.Equal("", Text("LabelHDTracksVal"));
         }
 
         [Fact]

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace System.Management
 {
-    public class ManagementObject
+    public class ManagementObject : IDisposable
     {
         internal ManagementObject(string className)
         {
@@ -23,6 +23,11 @@ namespace System.Management
                 string value;
                 return Properties.TryGetValue(propertyName, out value) ? value : null;
             }
+        }
+
+        // Holds nothing to release.
+        public void Dispose()
+        {
         }
     }
 }

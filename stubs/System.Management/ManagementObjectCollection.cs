@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace System.Management
 {
-    public class ManagementObjectCollection
+    public class ManagementObjectCollection : IDisposable
     {
         private readonly List<ManagementObject> instances;
 
@@ -16,6 +16,11 @@ namespace System.Management
         public ManagementObjectEnumerator GetEnumerator()
         {
             return new ManagementObjectEnumerator(instances);
+        }
+
+        // Holds nothing to release.
+        public void Dispose()
+        {
         }
 
         public class ManagementObjectEnumerator : IDisposable

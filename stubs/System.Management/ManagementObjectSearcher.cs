@@ -7,7 +7,7 @@ using System.Text.RegularExpressions;
 
 namespace System.Management
 {
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         // SELECT * FROM Class, with an optional WHERE Property = 'literal' whose literal
         // escapes backslashes and quotes with a backslash.
@@ -39,6 +39,11 @@ namespace System.Management
                     found.Add(instance);
             }
             return new ManagementObjectCollection(found);
+        }
+
+        // Holds nothing to release.
+        public void Dispose()
+        {
         }
 
         private static List<ManagementObject> ReadInstances()
