@@ -68,7 +68,7 @@ namespace StorageDevices
             this.ComboBoxHD.Name = "ComboBoxHD";
             this.ComboBoxHD.Size = new System.Drawing.Size(220, 21);
             this.ComboBoxHD.TabIndex = 2;
-            this.ComboBoxHD.SelectedIndexChanged += new System.EventHandler(this.cmbHdd_SelectedIndexChanged);
+            this.ComboBoxHD.SelectedIndexChanged += new System.EventHandler(this.ComboBoxHD_SelectedIndexChanged);
             // 
             // LabelSelectDrive
             // 
@@ -353,7 +353,7 @@ namespace StorageDevices
             this.MaximizeBox = false;
             this.Name = "MainForm";
             this.Text = "  List Data Storage Devices";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.GroupBoxMain.ResumeLayout(false);
             this.GroupBoxMain.PerformLayout();
             this.ResumeLayout(false);

@@ -11,7 +11,7 @@ namespace StorageDevices
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             using (ManagementObjectSearcher moSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_DiskDrive"))
             using (ManagementObjectCollection moCollection = moSearcher.Get())
@@ -27,7 +27,7 @@ namespace StorageDevices
             }
         }
 
-        private void cmbHdd_SelectedIndexChanged(object sender, EventArgs e)
+        private void ComboBoxHD_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Backslashes are doubled before quotes are escaped so the added escape characters
             // aren't doubled again. The model is placed inside a quoted WQL string literal.
